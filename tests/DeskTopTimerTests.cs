@@ -160,12 +160,8 @@ namespace Timer.Tests
         static void PressOnDialog(string caption) => WhenRunning(() =>
         {
             var dialog = Application.OpenForms.Cast<Form>().Single(f => !(f is DeskTopTimer));
-            Find(dialog, caption).PerformClick();
+            dialog.Controls.OfType<Button>().Single(b => b.Text == caption).PerformClick();
         });
-
-        static Button Find(Control parent, string caption) =>
-            parent.Controls.OfType<Button>().FirstOrDefault(b => b.Text == caption)
-            ?? parent.Controls.Cast<Control>().Select(c => Find(c, caption)).FirstOrDefault(b => b != null);
 
         [Fact]
         public void DraggingTheTitleWithTheLeftButtonMovesTheWindow()
