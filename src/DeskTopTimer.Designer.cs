@@ -120,7 +120,7 @@ namespace Timer
             // tim_StopWatch
             // 
             this.tim_StopWatch.Interval = 10;
-            this.tim_StopWatch.Tick += new System.EventHandler(this.tim_StapWatch_Tick);
+            this.tim_StopWatch.Tick += new System.EventHandler(this.tim_StopWatch_Tick);
             // 
             // lbl_Lap
             // 

@@ -77,7 +77,7 @@ namespace Timer
             }
         }
 
-        private void tim_StapWatch_Tick(object sender, EventArgs e) =>
+        private void tim_StopWatch_Tick(object sender, EventArgs e) =>
             lbl_Display.Text = sw_Timer.Elapsed.ToString(@"hh\:mm\'ss\""fff");
 
         private void btn_Color_Click(object sender, EventArgs e)
