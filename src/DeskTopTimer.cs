@@ -10,7 +10,7 @@ namespace Timer
     {
         private Stopwatch sw_Timer = new Stopwatch();
         private Point pnt_Mouse;
-        private bool isPause;
+        private bool isRunning;
 
         public DeskTopTimer() => InitializeComponent();
 
@@ -35,12 +35,11 @@ namespace Timer
         }
         private void btn_StartPause_Click(object sender, EventArgs e)
         {
-            // True while timing runs, so this press pauses.
-            if (isPause)
+            if (isRunning)
             {
                 sw_Timer.Stop();
                 tim_StopWatch.Stop();
-                isPause = false;
+                isRunning = false;
                 btn_Reset.Enabled = true;
                 btn_StartPause.Text = "Start";
                 btn_LapClose.Text = "Close";
@@ -49,7 +48,7 @@ namespace Timer
             {
                 sw_Timer.Start();
                 tim_StopWatch.Start();
-                isPause = true;
+                isRunning = true;
                 btn_Reset.Enabled = false;
                 btn_StartPause.Text = "Pause";
                 btn_LapClose.Text = "Lap";
